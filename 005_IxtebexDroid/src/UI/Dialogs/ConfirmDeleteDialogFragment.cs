@@ -1,0 +1,49 @@
+using System.Threading.Tasks;
+using Android.Content;
+using Android.Views;
+using Android.Widget;
+using Ixtebex.Client.ViewModels.Dialogs;
+using Ixtebex.Client.ViewModels.Dialogs.Base;
+using Ixtebex.Droid.UI.Base;
+using GalaSoft.MvvmLight.Helpers; 
+
+namespace Ixtebex.Droid.UI.Dialogs
+{
+    public class ConfirmDeleteDialogFragment : BaseDialogFragment<DeleteDownloadDialogPageModel>
+    {
+        protected override int LayoutId => Resource.Layout.dialog_confirm_delete;
+
+        protected override void OnDialogCreated(View dialog)
+        {
+            var noButton = dialog.FindViewById<Button>(Resource.Id.no);
+            var yesButton = dialog.FindViewById<Button>(Resource.Id.yes);
+       
+            // The command argument carries the answer: true for yes, false for no.
+            yesButton.SetCommand(PageModel.Command_YesOrNo, true);
+            noButton.SetCommand(PageModel.Command_YesOrNo, false); 
+        }
+
+        public override async Task<bool> Show()
+        {
+            // The wait starts only after the dialog is showing; the result comes from a button
+            // press or a dismissal.
+            await base.Show();
+
+            var response = await PageModel.WaitForResponse();
+
+            return response;
+        }
+
+        public override void OnDismiss(IDialogInterface dialog)
+        {
+            // Dismissing without pressing a button counts as "no", so a caller awaiting Show
+            // always gets an answer.
+            if(!PageModel.WaitForResponse().IsCompleted)
+            {
+                PageModel.Command_YesOrNo.Execute(false);
+            }
+
+            base.OnDismiss(dialog);
+        }
+    }
+}

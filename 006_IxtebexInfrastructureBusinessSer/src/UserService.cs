@@ -1,10 +1,8 @@
 using MideTra.Core.FluentResult.Reasons;
 using MideTra.Core.FluentResult.Utils;
 using Ixtebex.Application.Interfaces.Services;
-using Ixtebex.Application.Models.Common.Enums;
 using Ixtebex.Application.Models.DTO;
 using Ixtebex.Application.Models.Input;
-using Ixtebex.Application.Models.InputFactories;
 using Ixtebex.Domain.Interfaces.DataProviders;
 using Ixtebex.Domain.Interfaces.Repositories;
 using Ixtebex.Domain.Models.Data;

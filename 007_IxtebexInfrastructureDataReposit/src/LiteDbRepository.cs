@@ -23,9 +23,9 @@ namespace Ixtebex.Infrastructure.Data.Repositories
                 // Every repository instance opens the same file in the user's Documents folder, so
                 // users and devices share one database.
                 var databasePath = System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments), "ixtebex.db");
-                // Flush=true asks LiteDB to write changes to disk on each operation rather than
-                // holding them in memory.
-                return $"Filename={databasePath};Flush=true";
+                // Connection=shared makes LiteDB open the file for each operation, so every
+                // repository instance sees what the others wrote.
+                return $"Filename={databasePath};Connection=shared";
             }
         }
 
@@ -71,7 +71,7 @@ namespace Ixtebex.Infrastructure.Data.Repositories
 
         public virtual System.Collections.Generic.IEnumerable<TEntity> GetAll()
         {
-            return this.DbSet.Fetch<TEntity>();
+            return this.DbSet.Query<TEntity>().ToList();
         }
 
         public virtual void Remove(TEntity entity)

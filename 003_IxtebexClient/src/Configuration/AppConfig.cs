@@ -43,7 +43,10 @@ namespace Ixtebex.Client.Configuration
 
             public static readonly string TermsAndConditionsUrl = "https://www.app.example/terms";
 
-            public static readonly string ApiUrl = "https://app.example/api";
+            /// <summary>
+            /// The environment variable IXTEBEX_API_URL points the app at another server.
+            /// </summary>
+            public static readonly string ApiUrl = System.Environment.GetEnvironmentVariable("IXTEBEX_API_URL") ?? "https://app.example/api";
 
             /// <summary>
             /// On iOS this opens the App Store subscriptions page; other platforms get the app's

@@ -16,7 +16,6 @@ using Xamarin.Essentials;
 using Microsoft.AppCenter;
 using Ixtebex.Application.Models.DTO;
 using MethodDecorator.Fody.Interfaces;
-using MideTra.Core.FluentResult.Extensions;
 
 namespace Ixtebex.Client.ViewModels
 {

@@ -8,7 +8,6 @@ using GalaSoft.MvvmLight.Command;
 using Xamarin.Essentials;
 using Ixtebex.Application.Models.DTO;
 using MethodDecorator.Fody.Interfaces;
-using MideTra.Core.FluentResult.Extensions;
 using System;
 
 namespace Ixtebex.Client.ViewModels

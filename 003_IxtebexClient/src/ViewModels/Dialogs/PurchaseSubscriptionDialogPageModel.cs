@@ -120,7 +120,7 @@ namespace Ixtebex.Client.ViewModels.Dialogs
                         // busy state covers the restore, the user sync and the dismiss.
                         this.IsBusy = true;
                         // Restore
-                        var restoreResult = await this.GuardAgainstExceptionsAsync(
+                        await this.GuardAgainstExceptionsAsync(
                             async () =>
                             {
                                 // Value is read here but the user is not used further in this
@@ -164,7 +164,7 @@ namespace Ixtebex.Client.ViewModels.Dialogs
                 return new RelayCommand(async () =>
                 {
                     this.IsBusy = true;
-                    var result1 = await this.GuardAgainstExceptionsAsync(
+                    await this.GuardAgainstExceptionsAsync(
                         async () =>
                         {
                             // The product list is fetched again for every tap instead of reusing
@@ -199,7 +199,7 @@ namespace Ixtebex.Client.ViewModels.Dialogs
                 return new RelayCommand(async () =>
                 {
                     this.IsBusy = true;
-                    var result1 = await this.GuardAgainstExceptionsAsync(
+                    await this.GuardAgainstExceptionsAsync(
                         async () =>
                         {
                             // Same flow as the monthly purchase, picking the yearly plan instead.

@@ -1,0 +1,7 @@
+namespace Ixtebex.Domain.Models.Enums
+{
+    public enum DeviceType
+    {
+        UNKNOWN
+    }
+}

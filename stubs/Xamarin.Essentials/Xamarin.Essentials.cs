@@ -27,12 +27,14 @@ namespace Xamarin.Essentials
     /// </summary>
     internal class FileStore
     {
-        private readonly string path;
+        private readonly string name;
 
         public FileStore(string name)
         {
-            path = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), ".xamarin-essentials", name + ".json");
+            this.name = name;
         }
+
+        private string Path => System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), ".xamarin-essentials", name + ".json");
 
         public string Get(string key)
         {
@@ -48,15 +50,15 @@ namespace Xamarin.Essentials
             {
                 var values = Load();
                 values[key] = value;
-                Directory.CreateDirectory(Path.GetDirectoryName(path));
-                File.WriteAllText(path, JsonSerializer.Serialize(values));
+                Directory.CreateDirectory(System.IO.Path.GetDirectoryName(Path));
+                File.WriteAllText(Path, JsonSerializer.Serialize(values));
             }
         }
 
         private Dictionary<string, string> Load()
         {
-            return File.Exists(path)
-                ? JsonSerializer.Deserialize<Dictionary<string, string>>(File.ReadAllText(path))
+            return File.Exists(Path)
+                ? JsonSerializer.Deserialize<Dictionary<string, string>>(File.ReadAllText(Path))
                 : new Dictionary<string, string>();
         }
     }

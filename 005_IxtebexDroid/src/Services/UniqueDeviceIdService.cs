@@ -1,9 +1,6 @@
 using System;
 using System.Threading.Tasks;
 
-using Android.Content;
-using Android.Provider;
-
 using Ixtebex.Client.Services;
 
 using Xamarin.Essentials;

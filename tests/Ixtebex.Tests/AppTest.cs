@@ -40,6 +40,7 @@ namespace Ixtebex.Tests
         protected AppTest()
         {
             Environment.SetEnvironmentVariable("HOME", Directory.CreateTempSubdirectory().FullName);
+            Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments, Environment.SpecialFolderOption.Create);
             server = ApiServer.Build(new[] { "--urls", apiUrl ?? "http://127.0.0.1:0", "--seed", Path.Combine(AppContext.BaseDirectory, "seed.json"), "--Logging:LogLevel:Default=Warning" });
             server.StartAsync().GetAwaiter().GetResult();
             apiUrl ??= server.Services.GetRequiredService<IServer>().Features.Get<IServerAddressesFeature>().Addresses.First();

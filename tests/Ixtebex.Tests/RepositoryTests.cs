@@ -13,6 +13,7 @@ namespace Ixtebex.Tests
         public void UserRepositoryKeepsOneUserAndGivesItBackWithItsDevices()
         {
             Environment.SetEnvironmentVariable("HOME", Directory.CreateTempSubdirectory().FullName);
+            Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments, Environment.SpecialFolderOption.Create);
             var devices = new DeviceRepository();
             var users = new UserRepository();
             var device = new Device { Id = "d1", DeviceId = "desk-1", Name = "Desk" };

@@ -6,11 +6,11 @@ namespace Ixtebex.Application.Models.Enums
     /// </summary>
     public enum DownloadItemStateDto
     {
-        Exists,
-        Downloading = Exists,
+        Downloading,
+        Exists = Downloading,
         Paused,
-        Queued,
-        Queue = Queued,
+        Queue,
+        Queued = Queue,
         Finished
     }
 

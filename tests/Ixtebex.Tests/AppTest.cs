@@ -6,6 +6,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using GalaSoft.MvvmLight.Ioc;
 using Ixtebex.Application.Interfaces.Services;
+using Ixtebex.Application.Models.Input;
 using Ixtebex.Client.Auth;
 using Ixtebex.Client.Configuration;
 using Ixtebex.Client.Services;
@@ -61,6 +62,16 @@ namespace Ixtebex.Tests
         }
 
         protected static T Get<T>() => IocConfig.GetInstance<T>();
+
+        /// <summary>
+        /// Signs in through the user service, first making the user premium on the server when asked.
+        /// </summary>
+        protected async Task SignInAsync(string email, string password, bool premium = false)
+        {
+            if (premium) Server.SetPremium(email, true);
+            var result = await Get<IUserService>().LoginAsync(new ClassicLoginData { Email = email, Password = password, Uuid = "phone" });
+            Assert.True(result.IsSuccess, result.ToString());
+        }
 
         /// <summary>
         /// Waits for what a command started without awaiting it.

@@ -10,7 +10,6 @@ using Android.Views;
 using Android.Widget;
 using GalaSoft.MvvmLight.Helpers;
 using Plugin.CurrentActivity;
-using MideTra.Android.Core.Configuration;
 using Android.Support.V4.App;
 using System.Runtime.CompilerServices;
 using Android.Content.PM;

@@ -3,7 +3,6 @@ using Android.Content;
 using Android.Views;
 using Android.Widget;
 using Ixtebex.Client.ViewModels.Dialogs;
-using Ixtebex.Client.ViewModels.Dialogs.Base;
 using Ixtebex.Droid.UI.Base;
 using GalaSoft.MvvmLight.Helpers; 
 

@@ -6,7 +6,6 @@ using Android.OS;
 using Android.Support.Design.Widget;
 using Android.Support.V4.Content.Res;
 using Android.Support.V4.View;
-using MideTra.Android.Core.Utils;
 using Ixtebex.Client;
 using Ixtebex.Client.ViewModels;
 using Ixtebex.Droid.UI.Base;
@@ -21,6 +20,7 @@ namespace Ixtebex.Droid.UI.Login
     /// arrives in OnNewIntent instead of creating a new activity.
     /// </summary>
     [Activity(
+        MainLauncher = true,
         ScreenOrientation = Android.Content.PM.ScreenOrientation.Portrait,
         WindowSoftInputMode = Android.Views.SoftInput.AdjustResize,
         Theme = "@style/LoginTheme",

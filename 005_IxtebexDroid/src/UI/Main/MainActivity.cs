@@ -11,6 +11,7 @@ using Ixtebex.Client.Configuration;
 using Ixtebex.Client.ViewModels;
 using Ixtebex.Droid.Helpers;
 using Ixtebex.Droid.UI.Base;
+using Ixtebex.Droid.UI.Main.Views;
 
 using GalaSoft.MvvmLight.Helpers;
 
@@ -18,6 +19,7 @@ using static Android.Gms.Ads.AdView;
 
 namespace Ixtebex.Droid.UI.Main
 {
+    [Android.App.Activity(ScreenOrientation = Android.Content.PM.ScreenOrientation.Portrait)]
     public class MainActivity
         : BaseActivity<MainPageModel>,
         Android.Support.V4.View.IViewPropertyAnimatorListener
@@ -53,6 +55,8 @@ namespace Ixtebex.Droid.UI.Main
         DrawerLayout Drawer { get; set; }
 
         AdView BannerAd { get; set; }
+
+        BottomNavigationFragmentMenu BottomNavigation => FindViewById<BottomNavigationFragmentMenu>(Resource.Id.bottom_nav_view);
 
         #endregion
 

@@ -75,7 +75,7 @@ namespace Ixtebex.Droid.UI.Main.Base
             // The cast relies on PageModel.Items implementing IList of DownloadDto.
             adapter = ((IList<DownloadDto>)PageModel.Items).GetRecyclerAdapter<DownloadDto, TCellViewHolder>(
                     BindRecyclerCellViewDelegate,
-                    onCreateViewHolder: (viewGroup, viewType) =>
+                    createViewHolderDelegate: (viewGroup, viewType) =>
                     {
                         var cellView = LayoutInflater.From(viewGroup.Context).Inflate(CellLayoutId, viewGroup, false);
                         TCellViewHolder viewHolder = CreateCellViewHolder(cellView);

@@ -97,13 +97,12 @@ namespace Ixtebex.Tests
     public class TestNavigationService : IIxtebexNavigationService
     {
         public List<string> Roots { get; } = new List<string>();
-        public List<string> Pages { get; } = new List<string>();
         public string CurrentPageKey => Roots.LastOrDefault();
         public void GoBack() { }
-        public void NavigateTo(string pageKey) => Pages.Add(pageKey);
-        public void NavigateTo(string pageKey, object parameter) => Pages.Add(pageKey);
+        public void NavigateTo(string pageKey) { }
+        public void NavigateTo(string pageKey, object parameter) { }
         public void SetRootNavigation(string pageKey, object parameter = null) { lock (Roots) Roots.Add(pageKey); }
-        public void ShowAuthenticationUI(IAuthenticationState authenticationState) => Pages.Add("authentication");
+        public void ShowAuthenticationUI(IAuthenticationState authenticationState) { }
         public Task DismissAsync() => Task.CompletedTask;
     }
 

@@ -27,12 +27,7 @@ namespace MideTra.Core.Async
 
         public async void Execute(object parameter)
         {
-            await ExecuteAsync();
-        }
-
-        public Task ExecuteAsync()
-        {
-            return execute();
+            await execute();
         }
     }
 }

@@ -157,7 +157,8 @@ namespace Ixtebex.Host
         {
             var onLogin = CurrentPage == AppConfig.PageKeys.LoginPage;
             var onMain = CurrentPage == AppConfig.PageKeys.MainPage;
-            if (onMain && !(words[0] is "menu" or "sleep" or "timer")) CloseMenu();
+            // Any other tap closes the drawer; `menu` closes it and opens it again, which refreshes it.
+            if (onMain && !(words[0] is "expand" or "sleep" or "timer")) CloseMenu();
 
             switch (words[0])
             {
@@ -221,14 +222,16 @@ namespace Ixtebex.Host
                         // MainActivity opens the drawer and lowers the flag; the drawer's page
                         // model appears once it is open.
                         main.ShowMenu = false;
-                        if (!isMenuOpen)
-                        {
-                            isMenuOpen = true;
-                            sideMenu.OnAppear();
-                        }
+                        isMenuOpen = true;
+                        sideMenu.OnAppear();
                         Work.WaitAll();
                         PrintDevices();
                     }
+                    break;
+                case "expand" when isMenuOpen && words.Length == 2 && FindDevice(words[1]) is DeviceDto device:
+                    // A tap on the computer's header opens or closes its settings.
+                    Tap(sideMenu.Command_ToggleContent, sideMenu.Command_ToggleContent.CanExecute(device), device);
+                    PrintDevices();
                     break;
                 case "sleep" when isMenuOpen && words.Length == 2 && FindDevice(words[1]) is DeviceDto device:
                     // The switch's two-way binding sets the value before its click runs the command.
@@ -302,7 +305,7 @@ namespace Ixtebex.Host
         {
             foreach (var device in sideMenu.Devices.ToList())
             {
-                Console.WriteLine($"{device.Id}  {device.Name}  sleep prevention {(device.IsSleepPrevented ? "on" : "off")}  shutdown timer {device.ShutdownTimer}");
+                Console.WriteLine($"{device.Id}  {device.Name}  settings {(device.IsExpanded ? "open" : "closed")}  sleep prevention {(device.IsSleepPrevented ? "on" : "off")}  shutdown timer {device.ShutdownTimer}");
             }
         }
     }

@@ -19,6 +19,9 @@ namespace Ixtebex.Infrastructure.Business.Services
         private readonly IUserRepository userRepository;
         private readonly IDeviceRepository deviceRepository;
         private readonly IUserDataProvider userDataProvider;
+        // Held by the sync from its read of the stored user to its save, and by the logout's
+        // removal, so a logout cannot fall between them and have the sync write the user back.
+        private static readonly object lockObject = new object();
 
         private CancellationTokenSource syncUserCancellationSource;
 
@@ -160,17 +163,20 @@ namespace Ixtebex.Infrastructure.Business.Services
 
                     // This is null when nobody is signed in. The dereference then throws inside
                     // the lambda, so the method returns a failed result instead of throwing.
-                    User localUser = userRepository.GetCurrentlyLoggedInUser();
-                    localUser.Devices = user.Devices;
-                    localUser.SubscriptionPlan = user.SubscriptionPlan;
-                    localUser.Email = user.Email;
-                    localUser.IsActive = user.IsActive;
-                    localUser.IsPremium = user.IsPremium;
-                    localUser.Name = user.Name;
+                    lock (lockObject)
+                    {
+                        User localUser = userRepository.GetCurrentlyLoggedInUser();
+                        localUser.Devices = user.Devices;
+                        localUser.SubscriptionPlan = user.SubscriptionPlan;
+                        localUser.Email = user.Email;
+                        localUser.IsActive = user.IsActive;
+                        localUser.IsPremium = user.IsPremium;
+                        localUser.Name = user.Name;
 
-                    SaveUser(localUser);
+                        SaveUser(localUser);
 
-                    return new UserDto(localUser);
+                        return new UserDto(localUser);
+                    }
                 },
                 token);
         }
@@ -210,7 +216,10 @@ namespace Ixtebex.Infrastructure.Business.Services
         {
             return await FailSafeCallAsync(() =>
                 {
-                    userRepository.RemoveRange(userRepository.GetAll());
+                    lock (lockObject)
+                    {
+                        userRepository.RemoveRange(userRepository.GetAll());
+                    }
 
                     return true;
                 }

@@ -21,8 +21,9 @@ namespace Ixtebex.Infrastructure.Data.Repositories
 
         public override void Add(User entity)
         {
-            // Every stored user is deleted before the new one is saved, keeping at most one user.
-            var allUsers = this.GetAll();
+            // Every stored user with another Id is deleted before the new one is saved, keeping at
+            // most one user; a user with the same Id is replaced by the upsert in one write.
+            var allUsers = this.GetAll().Where(x => x.Id != entity.Id);
             this.RemoveRange(allUsers);
 
             base.Add(entity);

@@ -154,6 +154,12 @@ namespace Ixtebex.Tests
             downloading.Command_TogglePauseResume.Execute(item);
             Eventually(() => !item.IsPaused && !downloading.IsBusy);
             Assert.False(Server.FindByEmail("ada@example.org").Downloads.Single(d => d.Id == "dl-1").IsPaused);
+
+            // With no signed-in user, either tab's tap shows why instead of failing.
+            await Get<IUserService>().LogoutAsync();
+            downloading.Command_TogglePauseResume.Execute(item);
+            Get<QueueItemsPageModel>().Command_TogglePauseResume.Execute(item);
+            Eventually(() => Dialogs.Shown.Count(d => d == "You are not logged in!") == 2);
         }
 
         [Fact]
@@ -174,6 +180,10 @@ namespace Ixtebex.Tests
             await queued.DeleteDownloadAsync(item);
             Assert.Empty(queued.Items);
             Assert.DoesNotContain(Server.FindByEmail("ada@example.org").Downloads, d => d.Id == "dl-3");
+
+            await Get<IUserService>().LogoutAsync();
+            await queued.DeleteDownloadAsync(item);
+            Assert.Equal("You are not logged in!", Dialogs.Shown.Last());
         }
 
         [Fact]

@@ -68,9 +68,14 @@ namespace Ixtebex.Client.ViewModels
         /// </summary>
         public async Task DeleteDownloadAsync(DownloadDto download)
         {
-            // This dereferences Value without checking the result, so it assumes a logged-in user
-            // exists.
-            var isPremium = userService.GetLoggedInUser().Value.IsPremium;
+            // A failed user lookup is shown as an error and nothing is deleted.
+            var userResult = userService.GetLoggedInUser();
+            if (userResult.IsFailed)
+            {
+                await ShowErrorAsync(userResult);
+                return;
+            }
+            var isPremium = userResult.Value.IsPremium;
             if (!isPremium)
             {
                 await dialogService.ShowPurchaseSubscriptionDialogAsync();

@@ -13,9 +13,15 @@ namespace Ixtebex.Client.ViewModels
 
         public RelayCommand<DownloadDto> Command_TogglePauseResume => new RelayCommand<DownloadDto>(async (download) =>
         {
-            // Non-premium users are sent to the subscription dialog instead of pausing or
-            // resuming.
-            var isPremium = userService.GetLoggedInUser().Value.IsPremium;
+            // A failed user lookup is shown as an error; non-premium users are sent to the
+            // subscription dialog instead of pausing or resuming.
+            var userResult = userService.GetLoggedInUser();
+            if (userResult.IsFailed)
+            {
+                await ShowErrorAsync(userResult);
+                return;
+            }
+            var isPremium = userResult.Value.IsPremium;
             if (!isPremium)
             {
                 await dialogService.ShowPurchaseSubscriptionDialogAsync();

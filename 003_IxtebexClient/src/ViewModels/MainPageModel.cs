@@ -207,13 +207,13 @@ namespace Ixtebex.Client.ViewModels
         [Labels("downloads_refresh_task")]
         private void CancelCurrentDownloadsRefreshTask()
         {
-            // Only a live, not yet cancelled source is cancelled and disposed; the field is set to
-            // null so a second call does nothing.
-            if (downloadsRefreshTokenSource?.IsCancellationRequested == false)
+            // The field is taken and set to null in one step, so of two calls at once (the page
+            // disappearing while a 401 arrives) only one cancels and disposes the source.
+            var tokenSource = Interlocked.Exchange(ref downloadsRefreshTokenSource, null);
+            if (tokenSource?.IsCancellationRequested == false)
             {
-                downloadsRefreshTokenSource.Cancel();
-                downloadsRefreshTokenSource.Dispose();
-                downloadsRefreshTokenSource = null;
+                tokenSource.Cancel();
+                tokenSource.Dispose();
             }
         }
 
@@ -297,11 +297,11 @@ namespace Ixtebex.Client.ViewModels
         [Labels("user_refresh_task")]
         private void CancelCurrentUserRefreshTask()
         {
-            if (userRefreshTokenSource?.IsCancellationRequested == false)
+            var tokenSource = Interlocked.Exchange(ref userRefreshTokenSource, null);
+            if (tokenSource?.IsCancellationRequested == false)
             {
-                userRefreshTokenSource.Cancel();
-                userRefreshTokenSource.Dispose();
-                userRefreshTokenSource = null;
+                tokenSource.Cancel();
+                tokenSource.Dispose();
             }
         }
 

@@ -20,9 +20,11 @@ namespace Ixtebex.Client.ViewModels
                 return new RelayCommand<DownloadDto>(async (download) =>
                 {
                     var result = userService.GetLoggedInUser();
-                    // Non-premium users get the purchase dialog instead of the pause or resume
-                    // action.
-                    if (!result.Value.IsPremium)
+                    // A failed user lookup is shown as an error; non-premium users get the
+                    // purchase dialog instead of the pause or resume action.
+                    if (result.IsFailed)
+                        await ShowErrorAsync(result);
+                    else if (!result.Value.IsPremium)
                         await dialogService.ShowPurchaseSubscriptionDialogAsync();
                     else
                     {

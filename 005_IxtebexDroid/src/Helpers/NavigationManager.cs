@@ -26,7 +26,8 @@ namespace Ixtebex.Droid.Helpers
             container = containerId;
         }
 
-        public bool IsRootFragmentVisible => fragmentManager.BackStackEntryCount <= 1;
+        // The root is never put on the back stack, so it is visible only while the stack is empty.
+        public bool IsRootFragmentVisible => fragmentManager.BackStackEntryCount == 0;
 
         public void Open(Fragment fragment)
         {
@@ -54,7 +55,9 @@ namespace Ixtebex.Droid.Helpers
 
         protected virtual void PopEveryFragment()
         {
-            fragmentManager.PopBackStackImmediate("ROOT", PopBackStackFlags.Inclusive);
+            // Pushed entries are named by their fragments, so no name is given: with Inclusive,
+            // every entry is popped.
+            fragmentManager.PopBackStackImmediate(null, PopBackStackFlags.Inclusive);
         }
 
         protected virtual void OpenFragment(Fragment fragment, bool addToBackStack, bool isRoot)

@@ -119,7 +119,7 @@ namespace Ixtebex.Droid.Services
 			var activity = CurrentActivityApp.Current.Activity;
 			if (activity == null)
 			{
-				throw new InvalidOperationException($"No {activity} found");
+				throw new InvalidOperationException($"No {nameof(activity)} found");
 			}
 
 			lock (_pagesByKey)

@@ -24,11 +24,12 @@ namespace Ixtebex.Droid.UI.Dialogs
 
         public override async Task<bool> Show()
         {
-            // The wait starts only after the dialog is showing; the result comes from a button
-            // press or a dismissal.
+            // base.Show completes on dismissal, which clears PageModel, so the page model is held
+            // first; the result comes from a button press or the dismissal.
+            var pageModel = PageModel;
             await base.Show();
 
-            var response = await PageModel.WaitForResponse();
+            var response = await pageModel.WaitForResponse();
 
             return response;
         }
@@ -36,8 +37,8 @@ namespace Ixtebex.Droid.UI.Dialogs
         public override void OnDismiss(IDialogInterface dialog)
         {
             // Dismissing without pressing a button counts as "no", so a caller awaiting Show
-            // always gets an answer.
-            if(!PageModel.WaitForResponse().IsCompleted)
+            // always gets an answer. A second dismissal finds PageModel already cleared.
+            if(PageModel?.WaitForResponse().IsCompleted == false)
             {
                 PageModel.Command_YesOrNo.Execute(false);
             }

@@ -120,8 +120,10 @@ namespace Ixtebex.Droid.UI.Main
 
         void AdListener_AdLoaded()
         {
-            // The binding reads PageModel, so it is attached only when one exists.
+            // The binding reads PageModel, so it is attached only when one exists, and only once:
+            // it follows IsPremium from then on, however often the banner reloads.
             if (PageModel == null) return;
+            ((IxtebexAdListener)BannerAd.AdListener).AdLoaded -= AdListener_AdLoaded;
 
             AttachBinding(
                 this.SetBinding(() => PageModel.IsPremium)

@@ -81,10 +81,11 @@ namespace Ixtebex.Droid.UI.Main.Views
         {
             base.OnAttachedToWindow();
 
-            // The handler is subscribed before the selection is set, so setting the first item
-            // opens its fragment through the navigation manager.
+            // The handler is subscribed before the selection is set again, so the selected item
+            // (the first one on a fresh start, else the restored or current tab) opens its fragment
+            // through the navigation manager.
             NavigationItemSelected += BottomNavigationView_NavigationItemSelected;
-            SelectedItemId = Menu.GetItem(0).ItemId;
+            SelectedItemId = SelectedItemId;
         }
 
         protected override void OnDetachedFromWindow()

@@ -71,9 +71,11 @@ namespace Ixtebex.Droid.UI.Main.Views
             Initialize((context, attrs, defStyleAttr));
         }
 
+        /// <summary>
+        /// Wraps a view that Java has already built and initialized, so nothing is inflated again.
+        /// </summary>
         protected DrawerNavigationView(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
         {
-            Initialize((null, null, 0));
         }
 
         void InflateLayout(Context context)
@@ -89,15 +91,16 @@ namespace Ixtebex.Droid.UI.Main.Views
 
         public void OnDrawerClosed(View drawerView)
         {
-            // The page model is told it has disappeared only when the drawer has fully closed.
-            PageModel.OnDisappear();
+            // The page model is told it has disappeared only when the drawer has fully closed. It
+            // is null when LoadPageModel failed.
+            PageModel?.OnDisappear();
         }
 
         public void OnDrawerOpened(View drawerView)
         {
             // The page model is told it has appeared only when the drawer has fully opened, not
             // while it slides.
-            PageModel.OnAppear();
+            PageModel?.OnAppear();
         }
 
         public void OnDrawerSlide(View drawerView, float slideOffset)
@@ -109,7 +112,8 @@ namespace Ixtebex.Droid.UI.Main.Views
         }
 
         /// <summary>
-        /// Every constructor routes through here, passing its own arguments as one tuple.
+        /// Every constructor that creates the view routes through here, passing its own arguments
+        /// as one tuple.
         /// </summary>
         private void Initialize((Context context, IAttributeSet attributeSet, int defStyle) initData)
         {

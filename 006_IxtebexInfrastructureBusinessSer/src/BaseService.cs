@@ -83,6 +83,12 @@ namespace Ixtebex.Infrastructure.Business.Services
             }
             catch
             {
+                // An empty or non-JSON body lands here; a 401 still calls the hook.
+                if (apiException.StatusCode == HttpStatusCode.Unauthorized)
+                {
+                    OnUnauthorized();
+                }
+
                 return Results.Fail<TDto>(
                     new HttpError(apiException.Content ?? "Server returned an error.",
                             apiException.StatusCode)

@@ -31,7 +31,8 @@ namespace Ixtebex.Infrastructure.Business.Services
 
         public Task<Result<IEnumerable<DeviceDto>>> GetAllDevicesAsync()
         {
-            return FailSafeCallAsync(() => deviceRepository.GetAll().Select(device => new DeviceDto(device)));
+            // Listed inside the wrapper, so a failure building the DTOs is a failed result too.
+            return FailSafeCallAsync<IEnumerable<DeviceDto>>(() => deviceRepository.GetAll().Select(device => new DeviceDto(device)).ToList());
         }
 
         /// <summary>

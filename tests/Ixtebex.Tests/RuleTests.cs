@@ -88,6 +88,8 @@ namespace Ixtebex.Tests
             Assert.Equal(0, probe.Unauthorized);
             await Answer(HttpStatusCode.Unauthorized, "{\"error\": \"Expired.\"}");
             Assert.Equal(1, probe.Unauthorized);
+            await Answer(HttpStatusCode.Unauthorized, "");
+            Assert.Equal(2, probe.Unauthorized);
 
             Assert.StartsWith("Our server is unavailable", (await probe.Call(() => throw new TaskCanceledException())).UserErrorMessage);
             Assert.Equal("Something went wrong.", (await probe.Call(() => throw new InvalidOperationException())).UserErrorMessage);

@@ -21,6 +21,7 @@ namespace MideTra.Android.Core.Activity.Extensions
             // the attribute array.
             var _inAnimation = closeTaskAnimation.GetResourceId(0, 0);
             var _outAnimation = closeTaskAnimation.GetResourceId(1, 0);
+            closeTaskAnimation.Recycle();
 
             return (_inAnimation, _outAnimation);
         }

@@ -59,6 +59,13 @@ namespace Ixtebex.Infrastructure.Business.Services
         /// </summary>
         protected Result<TDto> ParseApiException<TDto>(ApiException apiException)
         {
+            // A 401 calls the OnUnauthorized hook before the body is parsed, so it runs whatever
+            // the body holds. The hook does nothing unless a subclass overrides it.
+            if (apiException.StatusCode == HttpStatusCode.Unauthorized)
+            {
+                OnUnauthorized();
+            }
+
             try
             {
                 var jsonException = new
@@ -71,24 +78,11 @@ namespace Ixtebex.Infrastructure.Business.Services
                 var errorReason =
                     string.IsNullOrWhiteSpace(errorMessage) ? apiException.Content : errorMessage;
 
-                // A 401 calls the OnUnauthorized hook before the failure is returned. The hook
-                // does nothing unless a subclass overrides it.
-                if (apiException.StatusCode == HttpStatusCode.Unauthorized)
-                {
-                    OnUnauthorized();
-                }
-
                 return Results.Fail<TDto>((Error)new HttpError(errorReason, apiException.StatusCode)
                     .CausedBy(apiException));
             }
             catch
             {
-                // An empty or non-JSON body lands here; a 401 still calls the hook.
-                if (apiException.StatusCode == HttpStatusCode.Unauthorized)
-                {
-                    OnUnauthorized();
-                }
-
                 return Results.Fail<TDto>(
                     new HttpError(apiException.Content ?? "Server returned an error.",
                             apiException.StatusCode)

@@ -5,7 +5,8 @@ using Android.Views;
 
 namespace Ixtebex.Droid.Helpers.MvvmLightAndroidSupport
 {
-    public static class ExtensionsAndroid2{
+    public static class RecyclerAdapterExtensions
+    {
 
         /// <summary>
         /// Builds an adapter over the list; the caller creates the view holders. Clicks are

@@ -24,8 +24,8 @@ namespace Ixtebex.Droid
 	{
 		internal static IAuthenticationState AuthenticationState;
 		
-		public MainApplication(IntPtr handle, JniHandleOwnership transer)
-		  :base(handle, transer)
+		public MainApplication(IntPtr handle, JniHandleOwnership transfer)
+		  :base(handle, transfer)
 		{
 		}
 		
@@ -42,7 +42,7 @@ namespace Ixtebex.Droid
 			SetupAds();
 		}
 		
-		async Task HandleFunc()
+		async Task RunPeriodicGarbageCollection()
 		{
 			await Task.Delay(TimeSpan.FromSeconds(30));
 			while (true)

@@ -18,14 +18,14 @@ namespace Ixtebex.Client.ViewModels
         protected readonly IUserService userService;
         protected readonly IDialogService dialogService;
 
-        private bool _isDownloadingListEmpty = true;
+        private bool _isDownloadsListEmpty = true;
         public bool IsDownloadsListEmpty
         {
-            get => _isDownloadingListEmpty;
+            get => _isDownloadsListEmpty;
             set
             {
-                if (_isDownloadingListEmpty == value) return;
-                _isDownloadingListEmpty = value;
+                if (_isDownloadsListEmpty == value) return;
+                _isDownloadsListEmpty = value;
                 NotifyPropertyChanged();
             }
         }

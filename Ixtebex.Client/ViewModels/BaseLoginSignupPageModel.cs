@@ -49,7 +49,7 @@ namespace Ixtebex.Client.ViewModels
                     var authenticator = new GoogleAuthenticator(AppConfig.GoogleAuth.ClientId, AppConfig.GoogleAuth.Scope, AppConfig.GoogleAuth.AuthorizeUrl, AppConfig.GoogleAuth.RedirectUrl, AppConfig.GoogleAuth.AccessTokenUrl, this);
                     // Show the authentication UI
                     navigationService.ShowAuthenticationUI(authenticator);
-                }, (fbToken) =>
+                }, (googleToken) =>
                 {
                     return !IsBusy;
                 },false);

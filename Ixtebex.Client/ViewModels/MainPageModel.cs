@@ -263,7 +263,7 @@ namespace Ixtebex.Client.ViewModels
             }
         }
 
-        [Labels("refresh_downloads")]
+        [Labels("refresh_user")]
         private async Task RefreshUser()
         {
             var uuid = await uuidService.GetUniqueDeviceIdAsync();

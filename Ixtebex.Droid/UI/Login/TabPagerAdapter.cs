@@ -44,10 +44,10 @@ namespace Ixtebex.Droid.UI.Login
                     // The titles are read from the application context, so they do not depend on
                     // the hosting activity being attached.
                     return Android.App.Application.Context
-                        .GetTextFormatted(Resource.String.activity_login_tab_entries_donator);
+                        .GetTextFormatted(Resource.String.activity_login_tab_entries_log_in);
                 default:
                     return Android.App.Application.Context
-                        .GetTextFormatted(Resource.String.activity_login_tab_entries_crewman);
+                        .GetTextFormatted(Resource.String.activity_login_tab_entries_sign_up);
             }
         }
 

@@ -41,10 +41,10 @@ namespace Ixtebex.Droid.UI.Main
                 AdLoaded?.Invoke();
             }
 
-            public override void OnAdFailedToLoad(int p0)
+            public override void OnAdFailedToLoad(int errorCode)
             {
-                AdFailedToLoad?.Invoke(p0);
-                base.OnAdFailedToLoad(p0);
+                AdFailedToLoad?.Invoke(errorCode);
+                base.OnAdFailedToLoad(errorCode);
             }
         }
 
@@ -95,14 +95,14 @@ namespace Ixtebex.Droid.UI.Main
 
             var layout = FindViewById<RelativeLayout>(Resource.Id.content);
 
-            var rLayout = new RelativeLayout.LayoutParams(
+            var bannerLayoutParams = new RelativeLayout.LayoutParams(
                 LinearLayout.LayoutParams.MatchParent,
                 LinearLayout.LayoutParams.WrapContent);
             // The banner is positioned below the bottom navigation within the same content layout.
-            rLayout.AddRule(LayoutRules.Below, BottomNavigation.Id);
-            rLayout.AddRule(LayoutRules.CenterHorizontal);
+            bannerLayoutParams.AddRule(LayoutRules.Below, BottomNavigation.Id);
+            bannerLayoutParams.AddRule(LayoutRules.CenterHorizontal);
 
-            layout.AddView(BannerAd, 2, rLayout);
+            layout.AddView(BannerAd, 2, bannerLayoutParams);
 
             LoadAd();
         }

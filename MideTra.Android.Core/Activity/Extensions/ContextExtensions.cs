@@ -19,11 +19,11 @@ namespace MideTra.Android.Core.Activity.Extensions
 
             // Index 0 is the enter animation and index 1 the exit animation, matching the order of
             // the attribute array.
-            var _inAnimation = closeTaskAnimation.GetResourceId(0, 0);
-            var _outAnimation = closeTaskAnimation.GetResourceId(1, 0);
+            var inAnimation = closeTaskAnimation.GetResourceId(0, 0);
+            var outAnimation = closeTaskAnimation.GetResourceId(1, 0);
             closeTaskAnimation.Recycle();
 
-            return (_inAnimation, _outAnimation);
+            return (inAnimation, outAnimation);
         }
 
         public static int GetStatusBarHeight(this Context self)

@@ -88,8 +88,8 @@ namespace Ixtebex.Droid.UI.Main.Base
             recyclerView.SetAdapter(adapter);
 
             var swipeHandler = new SwipeToDeleteCallback(recyclerView.Context, HandleCellSwipeToDeleteAction);
-            var mItemTouchHelper = new ItemTouchHelper(swipeHandler);
-            mItemTouchHelper.AttachToRecyclerView(recyclerView);
+            var itemTouchHelper = new ItemTouchHelper(swipeHandler);
+            itemTouchHelper.AttachToRecyclerView(recyclerView);
 
             emptyListViewImage = emptyListView.FindViewById(Resource.Id.empty_list_image);
             emptyListViewImage.Click += EmptyListView_Click;

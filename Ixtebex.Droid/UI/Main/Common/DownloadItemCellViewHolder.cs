@@ -75,7 +75,7 @@ namespace Ixtebex.Droid.UI.Main.Common
             var iconTop = itemView.Top + (itemHeight - _intrinsicIconHeight) / 2;
             // The icon width doubles as the right margin, so the icon sits one icon width in from
             // the right edge.
-            var iconLeft = _intrinsicIconWidth;
+            var iconMargin = _intrinsicIconWidth;
             var iconBottom = iconTop + _intrinsicIconHeight;
 
             //draw red background
@@ -84,10 +84,10 @@ namespace Ixtebex.Droid.UI.Main.Common
             // row slides left.
             _background.SetBounds(itemView.Right + (int) dX, itemView.Top, itemView.Right, itemView.Bottom);
 
-            var iconLeftS = itemView.Right - iconLeft - _intrinsicIconWidth;
-            var iconRightS = itemView.Right - iconLeft;
+            var iconLeft = itemView.Right - iconMargin - _intrinsicIconWidth;
+            var iconRight = itemView.Right - iconMargin;
 
-            _deleteIcon.SetBounds(iconLeftS, iconTop, iconRightS, iconBottom);
+            _deleteIcon.SetBounds(iconLeft, iconTop, iconRight, iconBottom);
 
             _background.Draw(c);
             _deleteIcon.Draw(c);

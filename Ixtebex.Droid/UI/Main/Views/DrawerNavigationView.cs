@@ -377,7 +377,7 @@ namespace Ixtebex.Droid.UI.Main.Views
 
             private ValueAnimator valueAnimator = null;
             private bool _isExpanded;
-            private bool _isExpandedShutdownExpanded;
+            private bool _isExpandedShutdownOptions;
 
             public event PropertyChangedEventHandler PropertyChanged;
 
@@ -406,14 +406,14 @@ namespace Ixtebex.Droid.UI.Main.Views
             {
                 get
                 {
-                    return _isExpandedShutdownExpanded;
+                    return _isExpandedShutdownOptions;
                 }
 
                 set
                 {
-                    if (_isExpandedShutdownExpanded != value)
+                    if (_isExpandedShutdownOptions != value)
                     {
-                        _isExpandedShutdownExpanded = value;
+                        _isExpandedShutdownOptions = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(IsExpandedShutdownOptions)));
                     }
                     // This re-runs the same animation so the target height picks up whether the

@@ -10,8 +10,7 @@ namespace Ixtebex.Client
         /// </summary>
         public static void TrackLoginInformation()
         {
-            var prop = new CustomProperties();
-            AppCenter.SetCustomProperties(prop);
+            AppCenter.SetCustomProperties(new CustomProperties());
         }
     }
 }

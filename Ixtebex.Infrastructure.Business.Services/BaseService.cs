@@ -78,7 +78,7 @@ namespace Ixtebex.Infrastructure.Business.Services
                 var errorReason =
                     string.IsNullOrWhiteSpace(errorMessage) ? apiException.Content : errorMessage;
 
-                return Results.Fail<TDto>((Error)new HttpError(errorReason, apiException.StatusCode)
+                return Results.Fail<TDto>(new HttpError(errorReason, apiException.StatusCode)
                     .CausedBy(apiException));
             }
             catch

@@ -1,4 +1,5 @@
 using MideTra.Core.FluentResult.Reasons;
+using MideTra.Core.FluentResult.Results;
 using MideTra.Core.FluentResult.Utils;
 using Ixtebex.Application.Interfaces.Services;
 using Ixtebex.Application.Models.DTO;
@@ -41,7 +42,7 @@ namespace Ixtebex.Infrastructure.Business.Services
         /// A missing user is reported as a failed result, not an exception. Repository errors are
         /// wrapped with the exception as the cause.
         /// </summary>
-        public MideTra.Core.FluentResult.Results.Result<UserDto> GetLoggedInUser()
+        public Result<UserDto> GetLoggedInUser()
         {
             try
             {
@@ -57,7 +58,7 @@ namespace Ixtebex.Infrastructure.Business.Services
             }
         }
 
-        public async Task<MideTra.Core.FluentResult.Results.Result<UserDto>> LoginAsync(FacebookLoginData token)
+        public async Task<Result<UserDto>> LoginAsync(FacebookLoginData token)
         {
             return await FailSafeCallAsync(async () =>
                 {
@@ -70,7 +71,7 @@ namespace Ixtebex.Infrastructure.Business.Services
             );
         }
 
-        public async Task<MideTra.Core.FluentResult.Results.Result<UserDto>> LoginAsync(GoogleLoginData token)
+        public async Task<Result<UserDto>> LoginAsync(GoogleLoginData token)
         {
             return await FailSafeCallAsync(async () =>
                 {
@@ -83,7 +84,7 @@ namespace Ixtebex.Infrastructure.Business.Services
             );
         }
 
-        public async Task<MideTra.Core.FluentResult.Results.Result<UserDto>> GoogleLoginForAndroidAsync(GoogleLoginData token)
+        public async Task<Result<UserDto>> GoogleLoginForAndroidAsync(GoogleLoginData token)
         {
             return await FailSafeCallAsync(async () =>
                 {
@@ -96,7 +97,7 @@ namespace Ixtebex.Infrastructure.Business.Services
             );
         }
 
-        public async Task<MideTra.Core.FluentResult.Results.Result<UserDto>> LoginAsync(ClassicLoginData userLoginDetails)
+        public async Task<Result<UserDto>> LoginAsync(ClassicLoginData userLoginDetails)
         {
             return await FailSafeCallAsync(async () =>
                 {
@@ -113,7 +114,7 @@ namespace Ixtebex.Infrastructure.Business.Services
             );
         }
 
-        public async Task<MideTra.Core.FluentResult.Results.Result<UserDto>> SignupAsync(UserSignupData newUser)
+        public async Task<Result<UserDto>> SignupAsync(UserSignupData newUser)
         {
             return await FailSafeCallAsync(async () =>
                 {
@@ -131,7 +132,7 @@ namespace Ixtebex.Infrastructure.Business.Services
             );
         }
 
-        public async Task<MideTra.Core.FluentResult.Results.Result<UserDto>> SyncLoggedInUserAsync(string uuid)
+        public async Task<Result<UserDto>> SyncLoggedInUserAsync(string uuid)
         {
             // Cancels and disposes a source that is still live, so a call made while an earlier
             // sync is in flight supersedes it. The earlier call's token is then cancelled, and its
@@ -185,7 +186,7 @@ namespace Ixtebex.Infrastructure.Business.Services
         /// Needs a stored user with Tokens set. A missing user or missing tokens throws inside the
         /// lambda and surfaces as a failed result.
         /// </summary>
-        public async Task<MideTra.Core.FluentResult.Results.Result<UserDto>> RefreshTokenAsync(string uuid)
+        public async Task<Result<UserDto>> RefreshTokenAsync(string uuid)
         {
             return await FailSafeCallAsync(async () =>
                 {
@@ -212,7 +213,7 @@ namespace Ixtebex.Infrastructure.Business.Services
         /// Removes every stored user, not only the current one. Devices saved through SaveUser
         /// stay, and UserChanged is not raised here.
         /// </summary>
-        public async Task<MideTra.Core.FluentResult.Results.Result<bool>> LogoutAsync()
+        public async Task<Result<bool>> LogoutAsync()
         {
             return await FailSafeCallAsync(() =>
                 {

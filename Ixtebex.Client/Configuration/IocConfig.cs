@@ -29,9 +29,6 @@ namespace Ixtebex.Client.Configuration
         public static void Register<TClass>(Func<TClass> factory)
             where TClass : class
         {
-            // The new SimpleIoc instance is thrown away; registration always goes to
-            // SimpleIoc.Default.
-            new SimpleIoc();
             SimpleIoc.Default.Register(factory);
         }
 

@@ -185,7 +185,7 @@ namespace Ixtebex.Client.ViewModels
         }
 
         [Labels("refresh_downloads")]
-        private Task RefreshDownloads(int delay = 1000)
+        private Task RefreshDownloads(int delay = AppConfig.Sync.MillisecondsDownloadsSyncInterval)
         {
             // The sync runs on the main thread, so the task completes through this source once the
             // sync and the delay have both finished.
@@ -291,7 +291,7 @@ namespace Ixtebex.Client.ViewModels
                 }
             }
             else
-                await Task.Delay(1000);
+                await Task.Delay(AppConfig.Sync.MillisecondsUserSyncInterval);
         }
 
         [Labels("user_refresh_task")]

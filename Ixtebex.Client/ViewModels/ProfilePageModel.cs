@@ -136,7 +136,7 @@ namespace Ixtebex.Client.ViewModels
                     // both then reload the cached user to refresh the button text.
                     if (DeviceInfo.Platform == DevicePlatform.Android)
                     {
-                        await Browser.OpenAsync($"https://shop.example/payment");
+                        await Browser.OpenAsync("https://shop.example/payment");
                         var result = userService.GetLoggedInUser();
                         UpdateProperties(result.Value);
                     }

@@ -33,9 +33,7 @@ namespace Ixtebex.Droid.Services
 			var dialog = new ConfirmDeleteDialogFragment();
 			// The dialog task only ever completes with true on dismissal, so this result does not
 			// distinguish confirm from cancel.
-			var response = await dialog.Show();
-
-			return response;
+			return await dialog.Show();
 		}
 
 		public async Task ShowNoConnectedDevicesDialogAsync()

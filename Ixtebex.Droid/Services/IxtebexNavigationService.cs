@@ -69,7 +69,7 @@ namespace Ixtebex.Droid.Services
 		{
 			if (intent == null)
 			{
-				throw new ArgumentNullException($"{nameof(intent)}", "This method must be called with a valid Activity intent");
+				throw new ArgumentNullException(nameof(intent), "This method must be called with a valid Activity intent");
 			}
 
 			var key = intent.GetStringExtra(ParameterKeyName);

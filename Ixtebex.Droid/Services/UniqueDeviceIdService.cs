@@ -20,7 +20,7 @@ namespace Ixtebex.Droid.Services
 			if (string.IsNullOrWhiteSpace(uniqueDeviceId))
 			{
 				// Prefix plus a new GUID, e.g. "mobile_" followed by 36 hex-and-dash characters.
-				await SecureStorage.SetAsync(Key, $"mobile_{Guid.NewGuid().ToString()}");
+				await SecureStorage.SetAsync(Key, $"mobile_{Guid.NewGuid()}");
 			}
 
 			// Read back so the returned value is what storage actually holds.

@@ -123,10 +123,6 @@ namespace Ixtebex.Client.ViewModels.Dialogs
                         await this.GuardAgainstExceptionsAsync(
                             async () =>
                             {
-                                // Value is read here but the user is not used further in this
-                                // block.
-                                var user = this.userService.GetLoggedInUser().Value;
-
                                 // The restore call runs through Task.Run, so it starts on a
                                 // thread-pool thread rather than the calling context.
                                 var result = await Task.Run(async () => (await this.subscriptionService.Restore()));

@@ -29,9 +29,7 @@ namespace Ixtebex.Droid.UI.Dialogs
             var pageModel = PageModel;
             await base.Show();
 
-            var response = await pageModel.WaitForResponse();
-
-            return response;
+            return await pageModel.WaitForResponse();
         }
 
         public override void OnDismiss(IDialogInterface dialog)

@@ -218,7 +218,7 @@ namespace Ixtebex.Droid.UI.Main
         {       
             // This runs after the fade-out, so the banner stops taking layout space. A null
             // PageModel counts as not premium, so the banner stays.
-            if ((PageModel?.IsPremium ?? false))
+            if (PageModel?.IsPremium ?? false)
             {
                 BannerAd.Visibility = ViewStates.Gone;
             }

@@ -48,7 +48,7 @@ namespace MideTra.Android.Core.Activity.Extensions
             // Yields 0 when the attribute does not resolve or is not a resource reference.
             return resolvedSuccessfully ? outValue.ResourceId : 0;
         }
-        public static int GetSelectableItemBackground(this Context self) => self.ResolveResourceAttribute((int)global::Android.Resource.Attribute.SelectableItemBackground);
+        public static int GetSelectableItemBackground(this Context self) => self.ResolveResourceAttribute(global::Android.Resource.Attribute.SelectableItemBackground);
 
 
     }

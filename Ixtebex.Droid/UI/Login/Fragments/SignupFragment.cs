@@ -22,8 +22,7 @@ namespace Ixtebex.Droid.UI.Login.Fragments
     /// Sign-up screen: e-mail and password fields bind two-way to the page model, and Facebook and
     /// Google results are handed to the same page model.
     /// </summary>
-    public class
-        SignupFragment : BaseFragment<SignupPageModel>, TextView.IOnEditorActionListener
+    public class SignupFragment : BaseFragment<SignupPageModel>, TextView.IOnEditorActionListener
     {
         /// <summary>
         /// Request code for the Google sign-in activity; OnActivityResult routes only this code to

@@ -196,23 +196,23 @@ namespace Ixtebex.Droid.UI.Main.Base
         {
             switch (item.Type)
             {
-                case Application.Models.Enums.DownloadItemTypeDto.Audio:
+                case DownloadItemTypeDto.Audio:
                     iconImageView.SetImageResource(Resource.Drawable.ic_music);
                     break;
 
-                case Application.Models.Enums.DownloadItemTypeDto.Picture:
+                case DownloadItemTypeDto.Picture:
                     iconImageView.SetImageResource(Resource.Drawable.ic_picture);
                     break;
 
-                case Application.Models.Enums.DownloadItemTypeDto.Video:
+                case DownloadItemTypeDto.Video:
                     iconImageView.SetImageResource(Resource.Drawable.ic_video);
                     break;
 
-                case Application.Models.Enums.DownloadItemTypeDto.Web:
+                case DownloadItemTypeDto.Web:
                     iconImageView.SetImageResource(Resource.Drawable.ic_web);
                     break;
 
-                case Application.Models.Enums.DownloadItemTypeDto.File:
+                case DownloadItemTypeDto.File:
                     iconImageView.SetImageResource(Resource.Drawable.ic_file);
                     break;
 

@@ -130,13 +130,13 @@ namespace Ixtebex.Droid.UI.Main.Views
         {
             switch (fragment)
             {
-                case DownloadingFragment d:
+                case DownloadingFragment:
                     return 0;
 
-                case FinishedFragment f:
+                case FinishedFragment:
                     return 1;
 
-                case QueuedFragment q:
+                case QueuedFragment:
                     return 2;
 
                 default:
@@ -152,13 +152,13 @@ namespace Ixtebex.Droid.UI.Main.Views
         {
             switch (fragment)
             {
-                case DownloadingFragment d:
+                case DownloadingFragment:
                     return Resource.Id.action_tab_downloading;
 
-                case FinishedFragment f:
+                case FinishedFragment:
                     return Resource.Id.action_tab_finished;
 
-                case QueuedFragment q:
+                case QueuedFragment:
                     return Resource.Id.action_tab_queued;
 
                 default:

@@ -20,6 +20,7 @@ using Android.Widget;
 using MideTra.Android.Core.Views;
 
 using Ixtebex.Application.Models.DTO;
+using Ixtebex.Application.Models.Enums;
 using Ixtebex.Client.Configuration;
 using Ixtebex.Client.ViewModels;
 using Ixtebex.Droid.Helpers;
@@ -188,7 +189,7 @@ namespace Ixtebex.Droid.UI.Main.Views
                 DeviceDto item = devicesRecyclerAdapter.GetItem(viewHolder.AdapterPosition);
                 // The chosen option is stored on the item before the command runs, so the command
                 // receives the item already carrying the new timer.
-                item.ShutdownTimer = Application.Models.Enums.ShutdownTimerOptionDto.FifteenMinutes;
+                item.ShutdownTimer = ShutdownTimerOptionDto.FifteenMinutes;
                 if (PageModel.Command_SetShutdownTimer.CanExecute(null))
                 {
                     PageModel.Command_SetShutdownTimer.Execute(item);
@@ -198,7 +199,7 @@ namespace Ixtebex.Droid.UI.Main.Views
             viewHolder.ThirtyMinutes.Click += (sender, e) =>
             {
                 DeviceDto item = devicesRecyclerAdapter.GetItem(viewHolder.AdapterPosition);
-                item.ShutdownTimer = Application.Models.Enums.ShutdownTimerOptionDto.ThirtyMinutes;
+                item.ShutdownTimer = ShutdownTimerOptionDto.ThirtyMinutes;
                 if (PageModel.Command_SetShutdownTimer.CanExecute(null))
                 {
                     PageModel.Command_SetShutdownTimer.Execute(item);
@@ -208,7 +209,7 @@ namespace Ixtebex.Droid.UI.Main.Views
             viewHolder.OneHour.Click += (sender, e) =>
             {
                 DeviceDto item = devicesRecyclerAdapter.GetItem(viewHolder.AdapterPosition);
-                item.ShutdownTimer = Application.Models.Enums.ShutdownTimerOptionDto.OneHour;
+                item.ShutdownTimer = ShutdownTimerOptionDto.OneHour;
                 if (PageModel.Command_SetShutdownTimer.CanExecute(null))
                 {
                     PageModel.Command_SetShutdownTimer.Execute(item);
@@ -218,7 +219,7 @@ namespace Ixtebex.Droid.UI.Main.Views
             viewHolder.FourHours.Click += (sender, e) =>
             {
                 DeviceDto item = devicesRecyclerAdapter.GetItem(viewHolder.AdapterPosition);
-                item.ShutdownTimer = Application.Models.Enums.ShutdownTimerOptionDto.FourHours;
+                item.ShutdownTimer = ShutdownTimerOptionDto.FourHours;
                 if (PageModel.Command_SetShutdownTimer.CanExecute(null))
                 {
                     PageModel.Command_SetShutdownTimer.Execute(item);
@@ -257,8 +258,8 @@ namespace Ixtebex.Droid.UI.Main.Views
             holder.SleepSwitch.Click += SleepSwitch_CheckedChange;
 
             holder.SaveBinding(nameof(DeviceDto.ShutdownTimer),
-                               new Binding<Application.Models.Enums.ShutdownTimerOptionDto, bool>(model, () => model.ShutdownTimer, holder, () => holder.ShutdownTimerSwitch.Checked, BindingMode.TwoWay)
-                                   .ConvertTargetToSource((bool arg) => arg ? Application.Models.Enums.ShutdownTimerOptionDto.ThirtyMinutes : Application.Models.Enums.ShutdownTimerOptionDto.Off)
+                               new Binding<ShutdownTimerOptionDto, bool>(model, () => model.ShutdownTimer, holder, () => holder.ShutdownTimerSwitch.Checked, BindingMode.TwoWay)
+                                   .ConvertTargetToSource((bool arg) => arg ? ShutdownTimerOptionDto.ThirtyMinutes : ShutdownTimerOptionDto.Off)
                                    .ConvertSourceToTarget((option) =>
                                    {
                                        // Clearing first leaves at most one duration checked. Any
@@ -268,19 +269,19 @@ namespace Ixtebex.Droid.UI.Main.Views
 
                                        switch (option)
                                        {
-                                           case Application.Models.Enums.ShutdownTimerOptionDto.FifteenMinutes:
+                                           case ShutdownTimerOptionDto.FifteenMinutes:
                                                holder.FifteenMinutes.Checked = true;
                                                break;
 
-                                           case Application.Models.Enums.ShutdownTimerOptionDto.ThirtyMinutes:
+                                           case ShutdownTimerOptionDto.ThirtyMinutes:
                                                holder.ThirtyMinutes.Checked = true;
                                                break;
 
-                                           case Application.Models.Enums.ShutdownTimerOptionDto.OneHour:
+                                           case ShutdownTimerOptionDto.OneHour:
                                                holder.OneHour.Checked = true;
                                                break;
 
-                                           case Application.Models.Enums.ShutdownTimerOptionDto.FourHours:
+                                           case ShutdownTimerOptionDto.FourHours:
                                                holder.FourHours.Checked = true;
                                                break;
                                            default:
@@ -289,7 +290,7 @@ namespace Ixtebex.Droid.UI.Main.Views
                                        }
 
                                        // The switch shows on for every option except Off.
-                                       return option != Application.Models.Enums.ShutdownTimerOptionDto.Off;
+                                       return option != ShutdownTimerOptionDto.Off;
                                    })
                                    .ObserveTargetEvent(nameof(holder.ShutdownTimerSwitch.Click)));
             holder.ShutdownTimerSwitch.Tag = position;
@@ -305,7 +306,7 @@ namespace Ixtebex.Droid.UI.Main.Views
             var senderCheckbox = sender as SwitchCompat;
             // The Tag holds the position set in BindRecyclerCellViewDelegate. It must be set
             // before any click reaches this handler.
-            var position = (Java.Lang.Object)senderCheckbox.Tag;
+            var position = senderCheckbox.Tag;
             DeviceDto item = devicesRecyclerAdapter.GetItem((int)position);
             if (PageModel.Command_ToggleSleep.CanExecute(null))
             {
@@ -316,7 +317,7 @@ namespace Ixtebex.Droid.UI.Main.Views
         private void ShutdownTimerSwitch_CheckedChange(object sender, EventArgs e)
         {
             var senderCheckbox = sender as SwitchCompat;
-            var position = (Java.Lang.Object)senderCheckbox.Tag;
+            var position = senderCheckbox.Tag;
             DeviceDto item = devicesRecyclerAdapter.GetItem((int)position);
             if (PageModel.Command_SetShutdownTimer.CanExecute(null))
             {

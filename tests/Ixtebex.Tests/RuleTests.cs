@@ -19,7 +19,7 @@ using Xunit;
 namespace Ixtebex.Tests
 {
     /// <summary>
-    /// The rules the jobs rest on: moves between the download lists, the server's errors as the
+    /// The rules the user flows rest on: moves between the download lists, the server's errors as the
     /// user sees them, and the input checks.
     /// </summary>
     public class RuleTests : AppTest

@@ -12,9 +12,9 @@ using Xunit;
 namespace Ixtebex.Tests
 {
     /// <summary>
-    /// One test a job, through the page models as the screens use them.
+    /// One test for each user flow, through the page models as the screens use them.
     /// </summary>
-    public class JobTests : AppTest
+    public class FlowTests : AppTest
     {
         private static readonly string Main = AppConfig.PageKeys.MainPage;
         private static readonly string Login = AppConfig.PageKeys.LoginPage;

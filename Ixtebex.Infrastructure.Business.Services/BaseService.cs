@@ -18,12 +18,12 @@ namespace Ixtebex.Infrastructure.Business.Services
     /// </summary>
     public class BaseService
     {
-        protected async Task<Result<TDto>> FailSafeCallAsync<TDto>(Func<TDto> asyncFunc,
+        protected async Task<Result<TDto>> FailSafeCallAsync<TDto>(Func<TDto> func,
             CancellationToken token = default(CancellationToken))
         {
             // The synchronous func is still run inside Task.Run by the overload below, so it
             // executes on a pool thread.
-            return await FailSafeCallAsync(() => Task.FromResult(asyncFunc()), token);
+            return await FailSafeCallAsync(() => Task.FromResult(func()), token);
         }
 
 
@@ -68,12 +68,12 @@ namespace Ixtebex.Infrastructure.Business.Services
 
             try
             {
-                var jsonException = new
+                var errorBody = new
                 {
                     error = string.Empty
                 };
                 var errorMessage = JsonConvert
-                    .DeserializeAnonymousType(apiException.Content, jsonException)
+                    .DeserializeAnonymousType(apiException.Content, errorBody)
                     .error;
                 var errorReason =
                     string.IsNullOrWhiteSpace(errorMessage) ? apiException.Content : errorMessage;

@@ -43,7 +43,7 @@ namespace Ixtebex.Infrastructure.Business.Services
 
         public async Task<Result<bool>> PerformDownloadActionAsync(string downloadId, DownloadActionDto downloadAction)
         {
-            return (await FailSafeCallAsync(async () =>
+            return await FailSafeCallAsync(async () =>
             {
                 // If no download matches, download is null and reading its members throws. That
                 // exception becomes a "Something went wrong." result.
@@ -62,7 +62,7 @@ namespace Ixtebex.Infrastructure.Business.Services
                 // every action.
                 await Task.Delay(2000);
                 return true;
-            }));
+            });
         }
 
         /// <summary>

@@ -139,9 +139,9 @@ namespace Ixtebex.Client.ViewModels
         protected void PrintThreadInfo([CallerMemberName] string memberName = null)
         {
             var isMainThread = MainThread.IsMainThread;
-            var thread = System.Threading.Tasks.Task.CurrentId;
-            var currentThread = System.Threading.Thread.CurrentThread.Name;
-            Log($"Caller = {memberName}, UI = {isMainThread}, Id = {thread}, Name = {currentThread}");
+            var taskId = System.Threading.Tasks.Task.CurrentId;
+            var threadName = System.Threading.Thread.CurrentThread.Name;
+            Log($"Caller = {memberName}, UI = {isMainThread}, Id = {taskId}, Name = {threadName}");
         }
 
         protected void TrackError(Exception ex)

@@ -125,7 +125,7 @@ namespace Ixtebex.Client.ViewModels.Dialogs
                             {
                                 // The restore call runs through Task.Run, so it starts on a
                                 // thread-pool thread rather than the calling context.
-                                var result = await Task.Run(async () => (await this.subscriptionService.Restore()));
+                                var result = await Task.Run(async () => await this.subscriptionService.Restore());
 
                                 if (result.IsSuccess)
                                 {
